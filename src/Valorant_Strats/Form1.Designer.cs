@@ -11,13 +11,13 @@ namespace Valorant_Strats {
 
         private void InitializeComponent() {
             this.mapComboBox = new System.Windows.Forms.ComboBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.stratButton = new System.Windows.Forms.Button();
             this.stratLabel = new System.Windows.Forms.Label();
             this.pickedAgentsLabel = new System.Windows.Forms.Label();
             this.teamStratButton = new System.Windows.Forms.Button();
             this.teamStratComboBox = new System.Windows.Forms.ComboBox();
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.teamCompLabel = new System.Windows.Forms.Label();
+            this.mapLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // mapComboBox
@@ -41,16 +41,16 @@ namespace Valorant_Strats {
             this.mapComboBox.TabIndex = 0;
             this.mapComboBox.Text = "Pick a Map!";
             // 
-            // button1
+            // stratButton
             // 
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Location = new System.Drawing.Point(42, 102);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(195, 74);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Give Me A Random Strat";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.stratButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.stratButton.Location = new System.Drawing.Point(42, 102);
+            this.stratButton.Name = "stratButton";
+            this.stratButton.Size = new System.Drawing.Size(195, 74);
+            this.stratButton.TabIndex = 1;
+            this.stratButton.Text = "Give Me A Random Strat";
+            this.stratButton.UseVisualStyleBackColor = true;
+            this.stratButton.Click += new System.EventHandler(this.stratButton_Click);
             // 
             // stratLabel
             // 
@@ -100,38 +100,38 @@ namespace Valorant_Strats {
             this.teamStratComboBox.TabIndex = 5;
             this.teamStratComboBox.Text = "Pick a Team Comp!";
             // 
-            // label1
+            // teamCompLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(444, 13);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(128, 25);
-            this.label1.TabIndex = 6;
-            this.label1.Text = "Team Comp";
+            this.teamCompLabel.AutoSize = true;
+            this.teamCompLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.teamCompLabel.Location = new System.Drawing.Point(444, 13);
+            this.teamCompLabel.Name = "teamCompLabel";
+            this.teamCompLabel.Size = new System.Drawing.Size(128, 25);
+            this.teamCompLabel.TabIndex = 6;
+            this.teamCompLabel.Text = "Team Comp";
             // 
-            // label2
+            // mapLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(47, 13);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(186, 25);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "Map / Round Strat";
+            this.mapLabel.AutoSize = true;
+            this.mapLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mapLabel.Location = new System.Drawing.Point(47, 13);
+            this.mapLabel.Name = "mapLabel";
+            this.mapLabel.Size = new System.Drawing.Size(186, 25);
+            this.mapLabel.TabIndex = 7;
+            this.mapLabel.Text = "Map / Round Strat";
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(706, 423);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.mapLabel);
+            this.Controls.Add(this.teamCompLabel);
             this.Controls.Add(this.teamStratComboBox);
             this.Controls.Add(this.teamStratButton);
             this.Controls.Add(this.pickedAgentsLabel);
             this.Controls.Add(this.stratLabel);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.stratButton);
             this.Controls.Add(this.mapComboBox);
             this.Name = "Form1";
             this.Text = "Dope Ass Valorant Strats Program Executable Application";
@@ -141,12 +141,12 @@ namespace Valorant_Strats {
         }
 
         private System.Windows.Forms.ComboBox mapComboBox;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button stratButton;
         private System.Windows.Forms.Label stratLabel;
         private System.Windows.Forms.Label pickedAgentsLabel;
         private System.Windows.Forms.Button teamStratButton;
         private System.Windows.Forms.ComboBox teamStratComboBox;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label teamCompLabel;
+        private System.Windows.Forms.Label mapLabel;
     }
 }

@@ -21,7 +21,7 @@ namespace Valorant_Strats {
         private void Form1_Load(object sender, EventArgs e) {
         }
 
-        private void button1_Click(object sender, EventArgs e) {
+        private void stratButton_Click(object sender, EventArgs e) {
             if (mapComboBox.Text == "Pick a Map!") {
                 MessageBox.Show("Pick A Map");
                 return;

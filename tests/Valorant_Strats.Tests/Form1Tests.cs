@@ -50,7 +50,7 @@ public class Form1Tests {
         var expected = (string[])typeof(Form1).GetField(list).GetValue(null);
         using (var form = Open(1)) {
             var shown = Enumerable.Range(0, 300)
-                .Select(i => Press(form, "mapComboBox", map, "button1", "stratLabel")).Distinct();
+                .Select(i => Press(form, "mapComboBox", map, "stratButton", "stratLabel")).Distinct();
             Assert.Equal(expected.OrderBy(s => s), shown.OrderBy(s => s));
         }
     }
@@ -100,7 +100,7 @@ public class Form1Tests {
     }
 
     [Theory]
-    [InlineData("mapComboBox", "Pick a Map!", "button1", "stratLabel", "Pick A Map")]
+    [InlineData("mapComboBox", "Pick a Map!", "stratButton", "stratLabel", "Pick A Map")]
     [InlineData("teamStratComboBox", "Pick a Team Comp!", "teamStratButton", "pickedAgentsLabel", "Pick a strat!")]
     public void NothingPickedAsksForAPick(string comboBox, string prompt, string button, string label, string message) {
         using (var form = Open(3)) {
