@@ -27,23 +27,23 @@ namespace Valorant_Strats {
                 return;
             }
             if (this.mapComboBox.Text == "Haven") {
-                int strat = rand.Next(0, threeSiteStrats.Length);
-                stratLabel.Text = threeSiteStrats[strat].ToString();
+                int stratIndex = rand.Next(0, threeSiteStrats.Length);
+                stratLabel.Text = threeSiteStrats[stratIndex].ToString();
                 return;
             }
             if (this.mapComboBox.Text == "Lotus") {
-                int strat = rand.Next(0, lotusStrats.Length);
-                stratLabel.Text = lotusStrats[strat].ToString();
+                int stratIndex = rand.Next(0, lotusStrats.Length);
+                stratLabel.Text = lotusStrats[stratIndex].ToString();
                 return;
             }
             if (this.mapComboBox.Text == "Bind" || this.mapComboBox.Text == "Fracture") {
-                int strat = rand.Next(0, noMidStrats.Length);
-                stratLabel.Text = noMidStrats[strat].ToString();
+                int stratIndex = rand.Next(0, noMidStrats.Length);
+                stratLabel.Text = noMidStrats[stratIndex].ToString();
                 return;
             }
             else {
-                int strat = rand.Next(0, strats.Length);
-                stratLabel.Text = strats[strat].ToString();
+                int stratIndex = rand.Next(0, strats.Length);
+                stratLabel.Text = strats[stratIndex].ToString();
             }
         }
 
@@ -54,137 +54,137 @@ namespace Valorant_Strats {
             }
             if (this.teamStratComboBox.Text == "Yu-Gi-Oh!") {
                 var tempArray = duelist;
-                List<string> randomNumList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomNumList.Count < 5) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomNumList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 5) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomNumList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomNumList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomNumList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
                 return;
             }
             if (this.teamStratComboBox.Text == "Scared lil bitch") {
                 var tempArray = sentinel;
-                List<string> randomNumList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomNumList.Count < 5) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomNumList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 5) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomNumList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomNumList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomNumList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
                 return;
             }
             if (this.teamStratComboBox.Text == "Search and Rescue") {
                 var tempArray = initiator;
-                List<string> randomNumList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomNumList.Count < 5) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomNumList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 5) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomNumList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomNumList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomNumList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
                 return;
             }
             if (this.teamStratComboBox.Text == "Fuck it we ball") {
                 var tempArray = allAgents;
-                List<string> randomNumList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomNumList.Count < 5) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomNumList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 5) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomNumList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomNumList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomNumList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
                 return;
             }
             if (this.teamStratComboBox.Text == "Chainsmokers") {
                 var tempArray = controller;
                 tempArray[3] = "Astra (Sadge)";
-                List<string> randomNumList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomNumList.Count < 5) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomNumList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 5) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomNumList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomNumList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomNumList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
                 return;
             }
             if (this.teamStratComboBox.Text == "Regular (Cringe)") {
                 var tempArray = duelist;
-                List<string> randomList = new List<string>();
-                int checkDuplicates = 0;
-                while (randomList.Count < 2) {
-                    checkDuplicates = rand.Next(0, tempArray.Length);
-                    randomList.Add(tempArray[checkDuplicates]);
+                List<string> pickedAgents = new List<string>();
+                int agentIndex = 0;
+                while (pickedAgents.Count < 2) {
+                    agentIndex = rand.Next(0, tempArray.Length);
+                    pickedAgents.Add(tempArray[agentIndex]);
                     List<string> tempList = new List<string>();
                     for (int i = 0; i < tempArray.Length; i++) {
-                        if (!randomList.Contains(tempArray[i]))
+                        if (!pickedAgents.Contains(tempArray[i]))
                             tempList.Add(tempArray[i]);
                     }
 
                     tempArray = tempList.ToArray();
                 }
                 tempArray = sentinel;
-                checkDuplicates = rand.Next(0, tempArray.Length);
-                randomList.Add(tempArray[checkDuplicates]);
+                agentIndex = rand.Next(0, tempArray.Length);
+                pickedAgents.Add(tempArray[agentIndex]);
                 tempArray = controller;
-                checkDuplicates = rand.Next(0, tempArray.Length);
-                randomList.Add(tempArray[checkDuplicates]);
+                agentIndex = rand.Next(0, tempArray.Length);
+                pickedAgents.Add(tempArray[agentIndex]);
                 tempArray = initiator;
-                checkDuplicates = rand.Next(0, tempArray.Length);
-                randomList.Add(tempArray[checkDuplicates]);
+                agentIndex = rand.Next(0, tempArray.Length);
+                pickedAgents.Add(tempArray[agentIndex]);
                 pickedAgentsLabel.Text = "";
-                for (int i = 0; i < randomList.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + randomList[i].ToString() + "\n";
+                for (int i = 0; i < pickedAgents.Count; i++) {
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
                 }
             }
         }
