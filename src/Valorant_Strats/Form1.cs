@@ -28,22 +28,22 @@ namespace Valorant_Strats {
             }
             if (this.mapComboBox.Text == "Haven") {
                 int stratIndex = rand.Next(0, threeSiteStrats.Length);
-                stratLabel.Text = threeSiteStrats[stratIndex].ToString();
+                stratLabel.Text = threeSiteStrats[stratIndex];
                 return;
             }
             if (this.mapComboBox.Text == "Lotus") {
                 int stratIndex = rand.Next(0, lotusStrats.Length);
-                stratLabel.Text = lotusStrats[stratIndex].ToString();
+                stratLabel.Text = lotusStrats[stratIndex];
                 return;
             }
             if (this.mapComboBox.Text == "Bind" || this.mapComboBox.Text == "Fracture") {
                 int stratIndex = rand.Next(0, noMidStrats.Length);
-                stratLabel.Text = noMidStrats[stratIndex].ToString();
+                stratLabel.Text = noMidStrats[stratIndex];
                 return;
             }
             else {
                 int stratIndex = rand.Next(0, strats.Length);
-                stratLabel.Text = strats[stratIndex].ToString();
+                stratLabel.Text = strats[stratIndex];
             }
         }
 
@@ -69,7 +69,7 @@ namespace Valorant_Strats {
                 }
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
                 return;
             }
@@ -90,7 +90,7 @@ namespace Valorant_Strats {
                 }
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
                 return;
             }
@@ -111,7 +111,7 @@ namespace Valorant_Strats {
                 }
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
                 return;
             }
@@ -132,7 +132,7 @@ namespace Valorant_Strats {
                 }
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
                 return;
             }
@@ -154,7 +154,7 @@ namespace Valorant_Strats {
                 }
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
                 return;
             }
@@ -184,7 +184,7 @@ namespace Valorant_Strats {
                 pickedAgents.Add(tempArray[agentIndex]);
                 pickedAgentsLabel.Text = "";
                 for (int i = 0; i < pickedAgents.Count; i++) {
-                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i].ToString() + "\n";
+                    pickedAgentsLabel.Text = pickedAgentsLabel.Text + pickedAgents[i] + "\n";
                 }
             }
         }
